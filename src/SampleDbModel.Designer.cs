@@ -1,7 +1,7 @@
 namespace WcfDataServiceSample {
     #region Contexts
     
-    public class SampleDbEntities : global::System.Data.Objects.ObjectContext {
+    public partial class SampleDbEntities : global::System.Data.Objects.ObjectContext {
         #region Constructors
     
         /// <summary>
